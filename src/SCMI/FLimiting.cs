@@ -1,0 +1,68 @@
+using System;
+using System.Windows.Forms;
+
+namespace TelnoZo.UsbDevices.SCMI
+{
+    public partial class FLimiting : Form
+    {
+        private SCMISettings m_Settings;
+
+        public FLimiting(SCMISettings settings)
+        {
+            InitializeComponent();
+
+            m_Settings = settings;
+        }
+
+        /// <summary>
+        /// Nacteni parametru
+        /// </summary>
+        private void FLimiting_Load(object sender, EventArgs e)
+        {
+            if (m_Settings == null)
+            {
+                return;
+            }
+
+            // Bounds are first seeded from the designer values 80 and 90, giving a minimum of at
+            // most 89 and a maximum of at least 81. After the stored values load, the ValueChanged
+            // handlers keep a gap of at least 1.
+            nudMin.Maximum = nudMax.Value - 1;
+            nudMax.Minimum = nudMin.Value + 1;
+
+            TelnoZo.UsbDevices.Common.Safely.SetNUD(nudMin, m_Settings.LimitingMinimum);
+            TelnoZo.UsbDevices.Common.Safely.SetNUD(nudMax, m_Settings.LimitingMaximum);
+            TelnoZo.UsbDevices.Common.Safely.SetNUD(nudDelay, m_Settings.LimitingDelay);
+        }
+
+        /// <summary>
+        /// Potvrzeni nastaveni
+        /// </summary>
+        private void btOK_Click(object sender, EventArgs e)
+        {
+            m_Settings.LimitingMinimum = Convert.ToUInt16(nudMin.Value);
+            m_Settings.LimitingMaximum = Convert.ToUInt16(nudMax.Value);
+            m_Settings.LimitingDelay = Convert.ToDecimal(nudDelay.Value);
+
+            this.DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>
+        /// Zmena minima
+        /// </summary>
+        private void nudMin_ValueChanged(object sender, EventArgs e)
+        {
+            // Keeps nudMax at least 1 above nudMin; for example, a minimum of 80 forces the
+            // maximum to at least 81.
+            nudMax.Minimum = nudMin.Value + 1;
+        }
+
+        /// <summary>
+        /// Zmena maxima
+        /// </summary>
+        private void nudMax_ValueChanged(object sender, EventArgs e)
+        {
+            nudMin.Maximum = nudMax.Value - 1;
+        }
+    }
+}
