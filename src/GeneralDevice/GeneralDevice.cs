@@ -70,6 +70,7 @@ namespace TelnoZo.UsbDevices.GeneralDevice
             lbInfo.TopIndex = lbInfo.Items.Count - 1;
 
             SetFormDependency();
+            base.usb_OnSpecifiedDeviceArrived(sender, e);
         }
 
         /// <summary>
@@ -84,6 +85,7 @@ namespace TelnoZo.UsbDevices.GeneralDevice
             lbInfo.TopIndex = lbInfo.Items.Count - 1;
 
             SetFormDependency();
+            base.usb_OnSpecifiedDeviceRemoved(sender, e);
         }
 
         /// <summary>
