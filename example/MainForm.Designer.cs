@@ -50,15 +50,15 @@ namespace TelnoZo.UsbDevices.Example
             // panDevice
             // 
             this.panDevice.AutoScroll = true;
+            this.panDevice.Controls.Add(this.hidProperties);
             this.panDevice.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panDevice.Name = "panDevice";
             this.panDevice.TabIndex = 1;
             // 
             // hidProperties
             // 
-            this.hidProperties.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.hidProperties.Name = "hidProperties";
-            this.hidProperties.Size = new System.Drawing.Size(1000, 120);
+            this.hidProperties.Size = new System.Drawing.Size(400, 120);
             this.hidProperties.TabIndex = 2;
             // 
             // ssStatus
@@ -77,9 +77,8 @@ namespace TelnoZo.UsbDevices.Example
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1160, 760);
+            this.ClientSize = new System.Drawing.Size(1180, 840);
             this.Controls.Add(this.panDevice);
-            this.Controls.Add(this.hidProperties);
             this.Controls.Add(this.lbDevices);
             this.Controls.Add(this.ssStatus);
             this.Name = "MainForm";

@@ -46,6 +46,9 @@ namespace TelnoZo.UsbDevices.Example
                 device.Visible = device == selected;
             }
             hidProperties.HidDevice = selected == null ? null : selected.Usb.SpecifiedDevice;
+            // the properties stand below the shown control, and both scroll together
+            hidProperties.Top = selected == null ? 0 : selected.Bottom;
+            panDevice.PerformLayout();
         }
 
         private void device_ShowMeRequest(object sender, EventArgs e)

@@ -5,6 +5,9 @@ namespace TelnoZo.UsbDevices.SCMI
     ///</summary>
     public enum ERegType
     {
+        /// <summary>
+        /// RegisterView uses this to choose the value column header, its limits and its number format.
+        /// </summary>
         Attenuation,
 
         CompMaxSpeed,
@@ -14,6 +17,8 @@ namespace TelnoZo.UsbDevices.SCMI
 
     ///<summary>
     ///Regulation activation scheme.
+    /// Values are not consecutive. RegisterView.Activation shows any value other than these three as
+    /// Off.
     ///</summary>
     public enum ERegActivation
     {
@@ -25,6 +30,11 @@ namespace TelnoZo.UsbDevices.SCMI
 
         Daily = 2,
 
-        Weekly = 4
+        Weekly = 4,
+
+        /// <summary>
+        /// Working days only; the devices have no such scheme, so it is never read from them.
+        /// </summary>
+        Weekdays = 6
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using TelnoZo.UsbDevices.SCMI330.ViewModel;
 
 namespace TelnoZo.UsbDevices.SCMI
 {
