@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using TelnoZo.UsbDevices.Common;
@@ -17,6 +18,8 @@ namespace TelnoZo.UsbDevices.Tests
     internal sealed class Simulated : IDisposable
     {
         private readonly List<Form> m_forms = new List<Form>();
+        private readonly Timer m_watchdog = new Timer { Interval = 3000 };
+        private List<Form> m_modal = new List<Form>();
 
         public readonly string Dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 
@@ -24,6 +27,64 @@ namespace TelnoZo.UsbDevices.Tests
         {
             Directory.CreateDirectory(Dir);
             Environment.SetEnvironmentVariable("USB_DEVICES_DIR", Dir);
+            // A dialog that no test answers is closed after some seconds instead of hanging the run.
+            m_watchdog.Tick += delegate
+            {
+                var modal = Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList();
+                foreach (Form form in modal.Intersect(m_modal)) { form.Close(); }
+                m_modal = modal;
+            };
+            m_watchdog.Start();
+        }
+
+        private static readonly Queue<Action<Form>> s_answers = new Queue<Action<Form>>();
+        private static readonly HashSet<Form> s_answered = new HashSet<Form>();
+        private static Timer s_answering;
+
+        /// <summary>
+        /// Runs the answer on the next dialog or message box that opens, after those answered
+        /// before it.
+        /// </summary>
+        public static void Answer(Action<Form> answer)
+        {
+            s_answers.Enqueue(answer);
+            foreach (Form form in Application.OpenForms) { s_answered.Add(form); }
+            if (s_answering != null) { return; }
+            s_answering = new Timer { Interval = 50 };
+            s_answering.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !s_answered.Contains(f) && f.Modal && f.Visible);
+                if (dialog == null || s_answers.Count == 0) { return; }
+                s_answered.Add(dialog);
+                s_answers.Dequeue()(dialog);
+            };
+            s_answering.Start();
+        }
+
+        /// <summary>
+        /// Answers the next message box with the button of the text, and gives its message.
+        /// </summary>
+        public static Func<string> AnswerMessage(string button)
+        {
+            string message = null;
+            Answer(box =>
+            {
+                message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+            });
+            return () => message;
+        }
+
+        /// <summary>
+        /// Clicks the button of the name on a dialog after setting it up.
+        /// </summary>
+        public static void AnswerDialog(string button, Action<Form> setUp)
+        {
+            Answer(dialog =>
+            {
+                setUp(dialog);
+                Find<Button>(dialog, button).PerformClick();
+            });
         }
 
         public string Plug(string name, byte[] memory)
@@ -61,9 +122,11 @@ namespace TelnoZo.UsbDevices.Tests
 
         public void Dispose()
         {
+            m_watchdog.Dispose();
+            s_answers.Clear();
             foreach (Form form in m_forms)
             {
-                foreach (DeviceBase device in Devices(form))
+                foreach (DeviceBase device in All(form).OfType<DeviceBase>())
                 {
                     ((Timer)typeof(UsbLibrary.UsbHidPort).GetField("m_timer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(device.Usb)).Stop();
                 }
@@ -72,12 +135,21 @@ namespace TelnoZo.UsbDevices.Tests
             Directory.Delete(Dir, true);
         }
 
-        private static IEnumerable<DeviceBase> Devices(Control root)
+        /// <summary>
+        /// Types the text on the control as key presses.
+        /// </summary>
+        public static void Type(Control control, string text)
+        {
+            MethodInfo onKeyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (char c in text) { onKeyPress.Invoke(control, new object[] { new KeyPressEventArgs(c) }); }
+        }
+
+        public static IEnumerable<Control> All(Control root)
         {
             foreach (Control child in root.Controls)
             {
-                if (child is DeviceBase) { yield return (DeviceBase)child; }
-                foreach (DeviceBase device in Devices(child)) { yield return device; }
+                yield return child;
+                foreach (Control inner in All(child)) { yield return inner; }
             }
         }
     }
