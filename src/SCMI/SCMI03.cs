@@ -27,7 +27,28 @@ namespace TelnoZo.UsbDevices.SCMI
 			// m_usb comes from the base class. CommHandler is created after InitializeComponent,
 			// so it exists before any device-arrival handler can use it.
 			m_comm = new CommHandler(this.m_usb);
+			WatchChanges(panAll);
 		}
+
+		/// <summary>
+		/// Marks the settings as changed whenever an input below the parent is edited.
+		/// </summary>
+		private void WatchChanges(Control parent)
+		{
+			foreach (Control c in parent.Controls)
+			{
+				if (c is NumericUpDown) ((NumericUpDown)c).ValueChanged += Input_Changed;
+				else if (c is ComboBox) ((ComboBox)c).SelectedIndexChanged += Input_Changed;
+				else if (c is CheckBox) ((CheckBox)c).CheckedChanged += Input_Changed;
+				else if (c is RadioButton) ((RadioButton)c).CheckedChanged += Input_Changed;
+				else if (c is TrackBar) ((TrackBar)c).Scroll += Input_Changed;
+				else if (c is TextBox) c.TextChanged += Input_Changed;
+				else if (c is DataGridView) ((DataGridView)c).CellValueChanged += Input_Changed;
+				WatchChanges(c);
+			}
+		}
+
+		private void Input_Changed(object sender, EventArgs e) { m_HasUnsavedChanges = true; }
 
 		#region DeviceBase implementation
 		/// <summary>
@@ -462,7 +483,7 @@ namespace TelnoZo.UsbDevices.SCMI
 
 		/// <summary>
 		/// The dialog edits the m_Settings object it is given. Those changes go to the device only
-		/// with the next write. btEq_Click ignores the dialog result.
+		/// with the next write, so OK marks them unsaved.
 		/// </summary>
 		private bool ShowEkvi()
 		{
@@ -563,7 +584,7 @@ namespace TelnoZo.UsbDevices.SCMI
 
 		private void btEq_Click(object sender, EventArgs e)
 		{
-			ShowEkvi();
+			m_HasUnsavedChanges |= ShowEkvi();
 		}
 
 		private void libErrList_SelectedIndexChanged(object sender, EventArgs e)
