@@ -33,7 +33,7 @@ namespace TelnoZo.UsbDevices.SCMI
         Weekly = 4,
 
         /// <summary>
-        /// Working days only; the devices have no such scheme, so it is never read from them.
+        /// Working days only. RegisterView never shows it, and SCMI03 writes it as it writes Off.
         /// </summary>
         Weekdays = 6
     }
