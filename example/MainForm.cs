@@ -53,6 +53,7 @@ namespace TelnoZo.UsbDevices.Example
 
         private void device_ShowMeRequest(object sender, EventArgs e)
         {
+            // selected anew, so that a device already selected gets its properties refreshed
             lbDevices.SelectedItem = null;
             lbDevices.SelectedItem = sender;
         }
