@@ -63,7 +63,7 @@ namespace TelnoZo.UsbDevices.Tests
             Assert.Equal(231, item.CorByte);
             Assert.False(new ProgramItem().IsValid);
             Assert.False(new ProgramItem(new byte[4]).IsValid);
-            Assert.False(new ProgramItem(new byte[] { 0xF0, 0x03, 0, 0 }).IsValid);
+            Assert.False(new ProgramItem(new byte[] { 0xF1, 0x03, 0, 0 }).IsValid);
             Assert.Throws<ArgumentOutOfRangeException>(() => new ProgramItem(new byte[3]));
             Assert.Throws<ArgumentOutOfRangeException>(() => new ProgramItem(new byte[8], 5));
         }

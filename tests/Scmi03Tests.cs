@@ -187,6 +187,26 @@ namespace TelnoZo.UsbDevices.Tests
             }
         }
 
+        [Fact]
+        public void BeforeAnyReadTheServiceTabStaysLockedAndTheGoalAndCurveWait()
+        {
+            using (var sim = new Simulated())
+            {
+                var scmi = sim.Show(new SCMI03());
+                var tabs = Simulated.Find<TabControl>(scmi, "tcMain");
+                Login("btOk", "000000");
+                tabs.SelectedIndex = 1;
+                Assert.Equal(0, tabs.SelectedIndex);
+
+                var function = Simulated.Find<ComboBox>(scmi, "cbFunction");
+                function.SelectedIndex = 1;
+                Assert.Equal(25m, Simulated.Find<NumericUpDown>(scmi, "nudGoalTemp").Value);
+                function.SelectedIndex = 2;
+                Simulated.Find<Button>(scmi, "btEq").PerformClick();
+                Assert.Empty(Application.OpenForms.OfType<FEkvitherm>());
+            }
+        }
+
         /// <summary>
         /// Presses the left button on the point's marker and drags it to the values.
         /// </summary>

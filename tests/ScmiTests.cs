@@ -188,6 +188,39 @@ namespace TelnoZo.UsbDevices.Tests
                 Assert.Equal(80, stored.LimitingMaximum);
                 Assert.Equal(4m, stored.RegPTDelta);
                 Assert.Equal(5, stored.Function);
+
+                // A stored minimum of 90 or more shows and saves as it is.
+                byte[] high = Memory();
+                new SCMISettings(high) { LimitingMinimum = 92, LimitingMaximum = 95 };
+                sim.Plug(DEVICE, high);
+                Simulated.Find<Button>(scmi, "btReadSettings").PerformClick();
+                Simulated.AnswerDialog("btOK", d => shown = Simulated.Find<NumericUpDown>(d, "nudMin").Value);
+                Simulated.Find<ComboBox>(scmi, "cbRel3Function").SelectedIndex = 5;
+                Assert.Equal(92, shown);
+                Simulated.Find<Button>(scmi, "btWriteSettings").PerformClick();
+                Assert.Equal(92, Stored(sim).LimitingMinimum);
+
+                // A read that fails partway, here on a blank relay byte, leaves the dialog working.
+                high[24] = 0;
+                sim.Plug(DEVICE, high);
+                Simulated.AnswerMessage("OK");
+                Simulated.Find<Button>(scmi, "btReadSettings").PerformClick();
+                shown = 0;
+                Simulated.AnswerDialog("btCancel", d => shown = Simulated.Find<NumericUpDown>(d, "nudMin").Value);
+                Simulated.Find<ComboBox>(scmi, "cbRel3Function").SelectedIndex = 0;
+                Simulated.Find<ComboBox>(scmi, "cbRel3Function").SelectedIndex = 5;
+                Assert.Equal(92, shown);
+            }
+        }
+
+        [Fact]
+        public void UsingPasswordBeforeAnyReadLeavesTheExceptionsOff()
+        {
+            using (var sim = new Simulated())
+            {
+                var scmi = sim.Show(new SCMI.SCMI());
+                Simulated.Find<CheckBox>(scmi, "chbUsingPassword").Checked = true;
+                Assert.False(Simulated.Find<CheckBox>(scmi, "chbPassExcGoalH").Enabled);
             }
         }
 

@@ -24,11 +24,11 @@ namespace TelnoZo.UsbDevices.SCMI
                 return;
             }
 
-            // Bounds are first seeded from the designer values 80 and 90, giving a minimum of at
-            // most 89 and a maximum of at least 81. After the stored values load, the ValueChanged
-            // handlers keep a gap of at least 1.
-            nudMin.Maximum = nudMax.Value - 1;
-            nudMax.Minimum = nudMin.Value + 1;
+            // Bounds are first opened to the whole range less one, so that any stored pair with a
+            // gap loads as it is. As the stored values load, the ValueChanged handlers keep a gap
+            // of at least 1.
+            nudMin.Maximum = nudMax.Maximum - 1;
+            nudMax.Minimum = nudMin.Minimum + 1;
 
             TelnoZo.UsbDevices.Common.Safely.SetNUD(nudMin, m_Settings.LimitingMinimum);
             TelnoZo.UsbDevices.Common.Safely.SetNUD(nudMax, m_Settings.LimitingMaximum);
@@ -40,9 +40,13 @@ namespace TelnoZo.UsbDevices.SCMI
         /// </summary>
         private void btOK_Click(object sender, EventArgs e)
         {
-            m_Settings.LimitingMinimum = Convert.ToUInt16(nudMin.Value);
-            m_Settings.LimitingMaximum = Convert.ToUInt16(nudMax.Value);
-            m_Settings.LimitingDelay = Convert.ToDecimal(nudDelay.Value);
+            // As in Load, with no settings there is nothing to copy to.
+            if (m_Settings != null)
+            {
+                m_Settings.LimitingMinimum = Convert.ToUInt16(nudMin.Value);
+                m_Settings.LimitingMaximum = Convert.ToUInt16(nudMax.Value);
+                m_Settings.LimitingDelay = Convert.ToDecimal(nudDelay.Value);
+            }
 
             this.DialogResult = DialogResult.OK;
         }

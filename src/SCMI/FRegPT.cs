@@ -26,9 +26,13 @@ namespace TelnoZo.UsbDevices.SCMI
 
     private void btOK_Click(object sender, EventArgs e)
     {
-      m_Settings.RegPTDelta = nudRegPTDelta.Value;
-      m_Settings.RegPTTime = nudRegPTTime.Value;
-      m_Settings.RegPTSpeed = Convert.ToInt32(nudRegPTSpeed.Value);
+      // As in Load, with no settings there is nothing to copy to.
+      if (m_Settings != null)
+      {
+        m_Settings.RegPTDelta = nudRegPTDelta.Value;
+        m_Settings.RegPTTime = nudRegPTTime.Value;
+        m_Settings.RegPTSpeed = Convert.ToInt32(nudRegPTSpeed.Value);
+      }
 
       // Setting DialogResult after copying closes the modal dialog. Cancel gets its result from
       // the designer, so it needs no handler.

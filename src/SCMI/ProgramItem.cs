@@ -69,8 +69,9 @@ namespace TelnoZo.UsbDevices.SCMI
             get
             {
                 UInt16 minutes = BitConverter.ToUInt16(m_Data, 0);
-                // Valid slots are 1 to 1007; 0 and the empty value 0xFFFF are rejected.
-                return minutes > 0 && BitConverter.ToUInt16(m_Data, 0) < 1008;
+                // Valid slots are 1 to 1008, the last being day 7 at 23:50; 0 and the empty value
+                // 0xFFFF are rejected.
+                return minutes > 0 && BitConverter.ToUInt16(m_Data, 0) <= 1008;
             }
         }
 
@@ -82,7 +83,7 @@ namespace TelnoZo.UsbDevices.SCMI
             get
             {
                 // Slot n is (n-1)*10 minutes after midnight on 1 Jan 2000; for example slot 7 is
-                // 01:00 and slot 1007 is 7 days 19:40 later.
+                // 01:00 and slot 1008 is 6 days 23:50 later.
                 return new DateTime(2000, 1, 1, 0, 0, 0).AddMinutes(((BitConverter.ToUInt16(m_Data, 0) - 1) * 10));
                
             }

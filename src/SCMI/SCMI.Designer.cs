@@ -239,7 +239,7 @@ namespace TelnoZo.UsbDevices.SCMI
             this.nudOilPeriod.DecimalPlaces = 1;
             resources.ApplyResources(this.nudOilPeriod, "nudOilPeriod");
             this.nudOilPeriod.Maximum = new decimal(new int[] {
-            65635,
+            65535,
             0,
             0,
             65536});

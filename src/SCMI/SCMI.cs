@@ -50,7 +50,7 @@ namespace TelnoZo.UsbDevices.SCMI
                     Settings_ReadAndFill();
                     m_HasUnsavedChanges = false;
                 }
-                catch { }
+                catch { m_ReadingSettings = false; }
             }
 
             // call base class
@@ -86,6 +86,7 @@ namespace TelnoZo.UsbDevices.SCMI
             }
             catch (Exception ex)
             {
+                m_ReadingSettings = false;
                 ExHandler.ShowMsg(ex);
             }
             finally
@@ -162,8 +163,8 @@ namespace TelnoZo.UsbDevices.SCMI
                 return;
 
             libErrMeanings.Items.Clear();
-            // This indexes m_Settings.Errors with the list-box position, which matches only while
-            // no invalid entries come before the selected one.
+            // Errors holds only the valid entries, the ones listed, so the list-box position
+            // indexes it.
             foreach (string s in m_Settings.Errors[libErrList.SelectedIndex].Meanings)
                 libErrMeanings.Items.Add(s);
         }
@@ -354,8 +355,8 @@ namespace TelnoZo.UsbDevices.SCMI
 
             // set Errors tab
             libErrList.Items.Clear();
-            // Only valid log entries are listed, so a list index can differ from an index into
-            // m_Settings.Errors once an invalid entry comes before a valid one.
+            // Errors holds only valid log entries, so a list index is also an index into
+            // m_Settings.Errors.
             foreach (SCMI01ErrLogItem i in m_Settings.Errors)
                 if (i.IsValid)
                     libErrList.Items.Add(i.Code);
@@ -377,8 +378,8 @@ namespace TelnoZo.UsbDevices.SCMI
             chbDcFanOdu.Checked = m_Settings.HasOduFanControl & m_Settings.OduFanControlActive;
 
 
-            // The flag is reset only on success. If ReadSettings or a setter throws, it stays true
-            // and relay and function dialogs stay suppressed until a later read completes.
+            // The flag is reset here on success. If ReadSettings or a setter throws, the callers
+            // reset it, so the relay and function dialogs open again.
             m_ReadingSettings = false;
             OnStatusUpdate(this, new Common.MessageEventArgs(Texts.Messages.SettingsRead));
         }
@@ -474,24 +475,26 @@ namespace TelnoZo.UsbDevices.SCMI
         private void Languages_Write()
         {
             // dialog for select file to upload
-            OpenFileDialog ofd = new OpenFileDialog();
-            ofd.Title = Texts.Messages.SelectLanguage;
-            ofd.Filter = "RAW | *.raw";
-            if (ofd.ShowDialog() == DialogResult.OK)
+            using (OpenFileDialog ofd = new OpenFileDialog())
             {
-                // check file
-                byte[] raw = FileAccess.ReadFile(ofd.FileName);
-                // The accepted file length depends on the feature level: exactly 1408 bytes
-                // without the 330 features and 1472 bytes with them. Any other size is rejected
-                // before anything is sent.
-                if (!m_Settings.Has330Features && raw.Length != 1408 ||
-                     m_Settings.Has330Features && raw.Length != 1472)
-                    throw new FormatException(Texts.Messages.InvalidFileFormat);
-                else
+                ofd.Title = Texts.Messages.SelectLanguage;
+                ofd.Filter = "RAW | *.raw";
+                if (ofd.ShowDialog() == DialogResult.OK)
                 {
-                    OnStatusUpdate(this, new Common.MessageEventArgs(Texts.Messages.LangsWriting));
-                    m_comm.WriteLanguageSet(raw);
-                    OnStatusUpdate(this, new Common.MessageEventArgs(Texts.Messages.LangsWritten));
+                    // check file
+                    byte[] raw = FileAccess.ReadFile(ofd.FileName);
+                    // The accepted file length depends on the feature level: exactly 1408 bytes
+                    // without the 330 features and 1472 bytes with them. Any other size is rejected
+                    // before anything is sent.
+                    if (!m_Settings.Has330Features && raw.Length != 1408 ||
+                         m_Settings.Has330Features && raw.Length != 1472)
+                        throw new FormatException(Texts.Messages.InvalidFileFormat);
+                    else
+                    {
+                        OnStatusUpdate(this, new Common.MessageEventArgs(Texts.Messages.LangsWriting));
+                        m_comm.WriteLanguageSet(raw);
+                        OnStatusUpdate(this, new Common.MessageEventArgs(Texts.Messages.LangsWritten));
+                    }
                 }
             }
         }
@@ -519,8 +522,8 @@ namespace TelnoZo.UsbDevices.SCMI
             // The change only counts as unsaved when the dialog is confirmed with OK.
             if (cb.SelectedIndex == 5)
             {
-                FLimiting limits = new FLimiting(m_Settings);
-                return limits.ShowDialog() == DialogResult.OK;
+                using (FLimiting limits = new FLimiting(m_Settings))
+                    return limits.ShowDialog() == DialogResult.OK;
             }
 
             return true;
@@ -536,8 +539,8 @@ namespace TelnoZo.UsbDevices.SCMI
             // added. The change counts as unsaved only when the FRegPT dialog returns OK.
             if (cb.SelectedIndex == 5)
             {
-                FRegPT limits = new FRegPT(m_Settings);
-                return limits.ShowDialog() == DialogResult.OK;
+                using (FRegPT limits = new FRegPT(m_Settings))
+                    return limits.ShowDialog() == DialogResult.OK;
             }
 
             return true;
@@ -595,8 +598,10 @@ namespace TelnoZo.UsbDevices.SCMI
         private void chbUsingPassword_CheckedChanged(object sender, EventArgs e)
         {
             m_HasUnsavedChanges = true;
-            chbPassExcGoalH.Enabled = chbPassExcGoalC.Enabled = m_Settings.HasPasswordExceptions && chbUsingPassword.Checked;
-            chbPassExcGoalH.Checked = chbPassExcGoalC.Checked = m_Settings.HasPasswordExceptions && !chbUsingPassword.Checked;
+            // Before the first successful read there are no settings, and the exception boxes
+            // stay off.
+            chbPassExcGoalH.Enabled = chbPassExcGoalC.Enabled = m_Settings != null && m_Settings.HasPasswordExceptions && chbUsingPassword.Checked;
+            chbPassExcGoalH.Checked = chbPassExcGoalC.Checked = m_Settings != null && m_Settings.HasPasswordExceptions && !chbUsingPassword.Checked;
         }
         private void hbPassword_TextChanged(object sender, EventArgs e) { m_HasUnsavedChanges = true; }
         private void chbPassExcGoalH_CheckedChanged(object sender, EventArgs e) { m_HasUnsavedChanges = true; }

@@ -454,15 +454,16 @@ namespace TelnoZo.UsbDevices.SCMI
 				{
 					uint givenPass;
 					// The typed text is parsed as hex with the invariant culture and compared with
-					// the password read from the device. Text that is not hex cancels the tab
-					// change, just as a wrong password does.
-					if (uint.TryParse(login.GivenPass, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out givenPass) && (givenPass == this.m_Settings.Password))
+					// the password read from the device. Text that is not hex, or no settings read
+					// yet, cancels the tab change, just as a wrong password does.
+					if (uint.TryParse(login.GivenPass, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out givenPass) && (this.m_Settings != null) && (givenPass == this.m_Settings.Password))
 						m_SerPassOK = true;
 					else
 						e.Cancel = true;
 				}
 				else
 					e.Cancel = true;
+				login.Dispose();
 			}
 
 			// Check passw for producer settings 
@@ -478,17 +479,21 @@ namespace TelnoZo.UsbDevices.SCMI
 				}
 				else
 					e.Cancel = true;
+				login.Dispose();
 			}
 		}
 
 		/// <summary>
 		/// The dialog edits the m_Settings object it is given. Those changes go to the device only
-		/// with the next write, so OK marks them unsaved.
+		/// with the next write, so OK marks them unsaved. Before the first successful read there
+		/// is no curve to edit.
 		/// </summary>
 		private bool ShowEkvi()
 		{
-			FEkvitherm frm = new FEkvitherm(m_Settings);
-			return (frm.ShowDialog() == DialogResult.OK);
+			if (m_Settings == null)
+				return false;
+			using (FEkvitherm frm = new FEkvitherm(m_Settings))
+				return (frm.ShowDialog() == DialogResult.OK);
 		}
 
 		private void SetGoalDependency()
@@ -511,14 +516,14 @@ namespace TelnoZo.UsbDevices.SCMI
 					// 10.0..25.0, and the reference-room goal uses 15.0..30.0.
 					nudGoalTemp.Minimum = (decimal)25.0;
 					nudGoalTemp.Maximum = (decimal)59.9;
-					Safely.SetNUD(nudGoalTemp, m_Settings.HeatFixGoal);
+					if (m_Settings != null) Safely.SetNUD(nudGoalTemp, m_Settings.HeatFixGoal);
 					btEq.Enabled = false;
 					break;
 				case 4:	// chlaz.fix
 					nudGoalTemp.Enabled = true;
 					nudGoalTemp.Minimum = (decimal)10.0;
 					nudGoalTemp.Maximum = (decimal)25.0;
-					Safely.SetNUD(nudGoalTemp, m_Settings.CoolFixGoal);
+					if (m_Settings != null) Safely.SetNUD(nudGoalTemp, m_Settings.CoolFixGoal);
 					btEq.Enabled = false;
 					break;
 				case 2:	// ekviterm
@@ -532,7 +537,7 @@ namespace TelnoZo.UsbDevices.SCMI
 					nudGoalTemp.Enabled = true;
 					nudGoalTemp.Minimum = (decimal)15.0;
 					nudGoalTemp.Maximum = (decimal)30.0;
-					Safely.SetNUD(nudGoalTemp, m_Settings.RefRoomGoal);
+					if (m_Settings != null) Safely.SetNUD(nudGoalTemp, m_Settings.RefRoomGoal);
 					btEq.Enabled = true;
 					break;
 			}
