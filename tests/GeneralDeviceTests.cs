@@ -31,6 +31,14 @@ namespace TelnoZo.UsbDevices.Tests
                 Assert.Contains(" : 00 31 00 02 41 42 00 ", (string)rxHex.Items[1]);
                 Assert.Contains("Data received.", (string)Simulated.Find<ListBox>(device, "elbInfo").Items[Simulated.Find<ListBox>(device, "elbInfo").Items.Count - 1]);
 
+                // A pair that is not hex is refused: nothing is sent and the text stays.
+                System.Func<string> refused = Simulated.AnswerMessage("OK");
+                Simulated.Find<TextBox>(device, "tbSendHex").Text = "31 0G";
+                Simulated.Find<Button>(device, "btSendHex").PerformClick();
+                Assert.NotNull(refused());
+                Assert.Equal(2, rxHex.Items.Count);
+                Assert.Equal("31 0G", Simulated.Find<TextBox>(device, "tbSendHex").Text);
+
                 Simulated.Find<Button>(device, "btClear").PerformClick();
                 Assert.Empty(rxText.Items);
                 Assert.Empty(rxHex.Items);

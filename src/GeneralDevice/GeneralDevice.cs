@@ -107,10 +107,6 @@ namespace TelnoZo.UsbDevices.GeneralDevice
         /// <param name="args"></param>
         protected override void usb_OnDataRecieved(object sender, DataRecievedEventArgs args)
         {
-            // Base handling runs first, and runs again on the UI thread when the call is
-            // marshalled below.
-            base.usb_OnDataRecieved(sender, args);  //  handle this event in base class also
-
             // Received data arrives on a non-UI thread; list boxes may only be touched on the UI
             // thread, so the handler re-enters itself through Invoke.
             if (InvokeRequired)
@@ -118,6 +114,9 @@ namespace TelnoZo.UsbDevices.GeneralDevice
                 this.Invoke(new DataRecievedEventHandler(usb_OnDataRecieved), new object[] { sender, args });
                 return;
             }
+
+            // Base handling runs once, on the UI thread.
+            base.usb_OnDataRecieved(sender, args);  //  handle this event in base class also
 
             DateTime now = DateTime.Now;
 
@@ -187,15 +186,17 @@ namespace TelnoZo.UsbDevices.GeneralDevice
             byte[] SendToDevice = new byte[tmp.Length / 2];
             try
             {
-                // On a bad digit pair the loop stops, and that byte and all later ones stay zero;
-                // the array is still sent at full length.
+                // On a bad digit pair nothing is sent; the user is told and the text stays for
+                // mending.
                 for (int i = 0; i < SendToDevice.Length; i++)
                 {
                     SendToDevice[i] = Convert.ToByte(tmp.Substring(i * 2, 2), 16);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                ExHandler.ShowMsg(ex);
+                return;
             }
 
             m_usb.SpecifiedDevice.SendData(SendToDevice);
