@@ -26,7 +26,7 @@ namespace TelnoZo.UsbDevices.Common
         public const byte READ_BUFF_16 = 0x3A;
 
         private UsbHidPort m_usb;
-        private byte[] m_DataReceived;
+        private volatile byte[] m_DataReceived;
 
         public CommHandlerBase(UsbHidPort usb)
         {
@@ -37,8 +37,11 @@ namespace TelnoZo.UsbDevices.Common
         void m_usb_OnDataRecieved(object sender, DataRecievedEventArgs args)
         {
             // Byte 0 of each report is dropped, so reply offsets count from the byte after it.
-            m_DataReceived = new byte[args.data.Length - 1];
-            Array.Copy(args.data, 1, m_DataReceived, 0, m_DataReceived.Length);
+            // The reply is filled before it is published, so the polling sender never sees it
+            // half copied.
+            byte[] data = new byte[args.data.Length - 1];
+            Array.Copy(args.data, 1, data, 0, data.Length);
+            m_DataReceived = data;
         }
 
         /// <summary>

@@ -13,19 +13,24 @@ namespace TelnoZo.UsbDevices.Common
         public static Byte[] ReadFile(String filename)
         {
             List<Byte> retVal = new List<byte>();
-            // On an exception before Close, the stream is not closed.
+            // The stream is closed in finally, also when reading throws.
             FileStream fs = File.OpenRead(filename);
             BinaryReader br = new BinaryReader(fs);
-            // Reads one byte at a time until the stream position reaches its length; an empty file
-            // gives an empty array.
-            while (br.BaseStream.Position < br.BaseStream.Length)
+            try
             {
-                retVal.Add(br.ReadByte());
+                // Reads one byte at a time until the stream position reaches its length; an empty
+                // file gives an empty array.
+                while (br.BaseStream.Position < br.BaseStream.Length)
+                {
+                    retVal.Add(br.ReadByte());
+                }
             }
-
-            //release references
-            br.Close();
-            fs.Close();
+            finally
+            {
+                //release references
+                br.Close();
+                fs.Close();
+            }
 
             return retVal.ToArray();
         }
@@ -35,11 +40,16 @@ namespace TelnoZo.UsbDevices.Common
             // Create truncates an existing file; 2048 is the buffer size.
             FileStream fs = File.Create(filename, 2048); 
             BinaryWriter bw = new BinaryWriter(fs);
-            bw.Write(data);
-
-            //release references
-            bw.Close();
-            fs.Close();
+            try
+            {
+                bw.Write(data);
+            }
+            finally
+            {
+                //release references
+                bw.Close();
+                fs.Close();
+            }
         }
 
         public static void WriteToEndOfFile(String filename, Byte[] data)
@@ -47,13 +57,18 @@ namespace TelnoZo.UsbDevices.Common
             // OpenWrite creates the file if missing and does not truncate it.
             FileStream fs = File.OpenWrite(filename);
             BinaryWriter bw = new BinaryWriter(fs);
-            // Seek to the end so the data is appended rather than overwriting from the start.
-            fs.Position = fs.Length;
-            bw.Write(data);
-
-            //release references
-            bw.Close();
-            fs.Close();
+            try
+            {
+                // Seek to the end so the data is appended rather than overwriting from the start.
+                fs.Position = fs.Length;
+                bw.Write(data);
+            }
+            finally
+            {
+                //release references
+                bw.Close();
+                fs.Close();
+            }
         }
     }
 }
