@@ -270,6 +270,7 @@ namespace TelnoZo.UsbDevices.GSMs
             {
                 FDMA fdma = new FDMA(m_comm);
                 fdma.ShowDialog(this);
+                fdma.Dispose();
             }
         }
 
