@@ -51,7 +51,7 @@ namespace TelnoZo.UsbDevices.GSMs
             // inicializace pole, aby odesilaly default settingy
             for (int i = 0; i < SIZE; i++)
             {
-                m_RawSettings[i] = (byte)0xFF;
+                m_RawSettings[i] = 0xFF;
             }
         }
 

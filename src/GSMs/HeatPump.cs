@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using TelnoZo.UsbDevices.Common;
-using UsbLibrary;
 using TelnoZo.UsbDevices.GSMs.Texts;
 
 namespace TelnoZo.UsbDevices.GSMs
@@ -31,7 +30,7 @@ namespace TelnoZo.UsbDevices.GSMs
 		{
 			// The same IDs can appear with a bootloader product string. Phone access stays
 			// disabled in that case.
-			if (((HIDDevice)m_usb.SpecifiedDevice).ProductString == "USB HID Bootloader")
+			if (m_usb.SpecifiedDevice.ProductString == "USB HID Bootloader")
 				PhonesView.Enabled = false;
 			else
 			{

@@ -45,7 +45,7 @@ namespace TelnoZo.UsbDevices.SCMI
             {
                 m_Settings.LimitingMinimum = Convert.ToUInt16(nudMin.Value);
                 m_Settings.LimitingMaximum = Convert.ToUInt16(nudMax.Value);
-                m_Settings.LimitingDelay = Convert.ToDecimal(nudDelay.Value);
+                m_Settings.LimitingDelay = nudDelay.Value;
             }
 
             this.DialogResult = DialogResult.OK;

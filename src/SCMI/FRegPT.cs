@@ -21,7 +21,7 @@ namespace TelnoZo.UsbDevices.SCMI
         return;
       Safely.SetNUD(nudRegPTDelta, m_Settings.RegPTDelta);
       Safely.SetNUD(nudRegPTTime, m_Settings.RegPTTime);
-      Safely.SetNUD(nudRegPTSpeed, (decimal)m_Settings.RegPTSpeed);
+      Safely.SetNUD(nudRegPTSpeed, m_Settings.RegPTSpeed);
     }
 
     private void btOK_Click(object sender, EventArgs e)

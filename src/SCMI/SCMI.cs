@@ -345,7 +345,7 @@ namespace TelnoZo.UsbDevices.SCMI
                 case 3: rbDcFanOff.Checked = true; break;
             }
             // The device minimum replaces the designer minimum of 30 before the speed is applied.
-            nudDcFanFixSpeed.Minimum = (decimal)m_Settings.PWM_FixSpeedMinimum; //< !!! 'Minimum' type is decimal instead of int !!!
+            nudDcFanFixSpeed.Minimum = m_Settings.PWM_FixSpeedMinimum; //< !!! 'Minimum' type is decimal instead of int !!!
             Safely.SetNUD(nudDcFanFixSpeed, m_Settings.PWM_FixSpeed);
             Safely.SetCB(cbDcFanFixOption, m_Settings.PWM_FixOption);
             nudDcFanAuto2.Minimum = m_Settings.PWM_Auto2MultiplierMinimum; //< !!! 'Minimum' type is decimal instead of real !!!

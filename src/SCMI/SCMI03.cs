@@ -58,7 +58,7 @@ namespace TelnoZo.UsbDevices.SCMI
 		{
 			// A device that reports the bootloader product string cannot be configured, so the
 			// panel is disabled and no read is tried.
-			if (((UsbLibrary.HIDDevice)this.m_usb.SpecifiedDevice).ProductString == "USB HID Bootloader")
+			if (this.m_usb.SpecifiedDevice.ProductString == "USB HID Bootloader")
 				panAll.Enabled = false;
 			else
 			{
@@ -217,7 +217,7 @@ namespace TelnoZo.UsbDevices.SCMI
 			chbTurboDhw.Checked = m_Settings.TurboDhwOn;
 			chbDesinfection.Checked = m_Settings.DesinfectionOn;
 			chbEmergency.Checked = m_Settings.EmergencyMode;
-			Safely.SetNUD(nudDesinfection, (decimal)m_Settings.DesinfectionValue);
+			Safely.SetNUD(nudDesinfection, m_Settings.DesinfectionValue);
 
 			// att tables
 			this.rvAttenuation.Activation = m_Settings.AttRegisterActivation;
@@ -238,14 +238,14 @@ namespace TelnoZo.UsbDevices.SCMI
 			SetGoalDependency();
 
 			// dhw
-			Safely.SetNUD(nudDhwStart, (decimal)m_Settings.DhwStart);
-			Safely.SetNUD(nudDhwStop, (decimal)m_Settings.DhwStop);
-			Safely.SetNUD(nudDhwMaxCompSpeed, (decimal)m_Settings.DhwMaxCompSpeed);
+			Safely.SetNUD(nudDhwStart, m_Settings.DhwStart);
+			Safely.SetNUD(nudDhwStop, m_Settings.DhwStop);
+			Safely.SetNUD(nudDhwMaxCompSpeed, m_Settings.DhwMaxCompSpeed);
 
 			// biv
-			Safely.SetNUD(nudBivAtMin, (decimal)m_Settings.BivATMin);
-			Safely.SetNUD(nudBivCompBelow, (decimal)m_Settings.BivCompBelow);
-			Safely.SetNUD(nudBivDelay, (decimal)m_Settings.BivDelay);
+			Safely.SetNUD(nudBivAtMin, m_Settings.BivATMin);
+			Safely.SetNUD(nudBivCompBelow, m_Settings.BivCompBelow);
+			Safely.SetNUD(nudBivDelay, m_Settings.BivDelay);
 
 			// display
 			trbDispGlow.Value = (m_Settings.DispGlow < trbDispGlow.Minimum) || (m_Settings.DispGlow > trbDispGlow.Maximum) ? trbDispGlow.Minimum : m_Settings.DispGlow;
@@ -269,19 +269,19 @@ namespace TelnoZo.UsbDevices.SCMI
 			Safely.SetNUD(nudDefC4, Convert.ToDecimal(m_Settings.DefConstGet(3)));
 			Safely.SetNUD(nudDefC5, Convert.ToDecimal(m_Settings.DefConstGet(4)));
 			Safely.SetNUD(nudDefOffset, m_Settings.DefrostOffset);
-			Safely.SetNUD(nudDefStop, (decimal)m_Settings.DefrostStop);
-			Safely.SetNUD(nudDefLength, (decimal)m_Settings.DefrostLength);
-			Safely.SetNUD(nudDefPeriod, (decimal)m_Settings.DefrostPeriod);
-			Safely.SetNUD(nudDefITBiv, (decimal)m_Settings.DefrostITBiv);
-			Safely.SetNUD(nudDefITForbid, (decimal)m_Settings.DefrostITForbid);
+			Safely.SetNUD(nudDefStop, m_Settings.DefrostStop);
+			Safely.SetNUD(nudDefLength, m_Settings.DefrostLength);
+			Safely.SetNUD(nudDefPeriod, m_Settings.DefrostPeriod);
+			Safely.SetNUD(nudDefITBiv, m_Settings.DefrostITBiv);
+			Safely.SetNUD(nudDefITForbid, m_Settings.DefrostITForbid);
 
 			// Water
-			Safely.SetNUD(nudWaterReqDelta, (decimal)m_Settings.WaterReqDelta);
-			Safely.SetNUD(nudWaterPumpMin, (decimal)m_Settings.WaterPumpMin);
-			Safely.SetNUD(nudWaterPumpMax, (decimal)m_Settings.WaterPumpMax);
-			Safely.SetNUD(nudWaterRegPeriod, (decimal)m_Settings.WaterRegPeriod);
-			Safely.SetNUD(nudWaterRegP, (decimal)m_Settings.WaterRegP);
-			Safely.SetNUD(nudWaterRegD, (decimal)m_Settings.WaterRegD);
+			Safely.SetNUD(nudWaterReqDelta, m_Settings.WaterReqDelta);
+			Safely.SetNUD(nudWaterPumpMin, m_Settings.WaterPumpMin);
+			Safely.SetNUD(nudWaterPumpMax, m_Settings.WaterPumpMax);
+			Safely.SetNUD(nudWaterRegPeriod, m_Settings.WaterRegPeriod);
+			Safely.SetNUD(nudWaterRegP, m_Settings.WaterRegP);
+			Safely.SetNUD(nudWaterRegD, m_Settings.WaterRegD);
 			Safely.SetNUD(nudWaterOverheatTime, m_Settings.WaterOverheatTime);
 			Safely.SetNUD(nudWaterOverheatValue, m_Settings.WaterOverheatValue);
 			Safely.SetNUD(nudWaterMinPause, m_Settings.WaterMinPause);
@@ -302,12 +302,12 @@ namespace TelnoZo.UsbDevices.SCMI
 			this.hbPassword.Text = m_Settings.Password.ToString("X6");
 
 			// Producer
-			Safely.SetNUD(nudCompRegPeriod, (decimal)m_Settings.CompRegPeriod);
-			Safely.SetNUD(nudCompRegP, (decimal)m_Settings.CompRegP);
-			Safely.SetNUD(nudCompRegMinVal, (decimal)m_Settings.CompRegMinVal);
-			Safely.SetNUD(nudCompRegMaxVal, (decimal)m_Settings.CompRegMaxVal);
-			Safely.SetNUD(nudCompSpeedDivider, (decimal)m_Settings.CompSpeedDivider);
-			Safely.SetNUD(nudFlowConst, (decimal)m_Settings.FlowmeterConstant);
+			Safely.SetNUD(nudCompRegPeriod, m_Settings.CompRegPeriod);
+			Safely.SetNUD(nudCompRegP, m_Settings.CompRegP);
+			Safely.SetNUD(nudCompRegMinVal, m_Settings.CompRegMinVal);
+			Safely.SetNUD(nudCompRegMaxVal, m_Settings.CompRegMaxVal);
+			Safely.SetNUD(nudCompSpeedDivider, m_Settings.CompSpeedDivider);
+			Safely.SetNUD(nudFlowConst, m_Settings.FlowmeterConstant);
 
 			// loaded ok
 			OnStatusUpdate(this, new MessageEventArgs(Messages.SettingsRead));
@@ -401,9 +401,9 @@ namespace TelnoZo.UsbDevices.SCMI
 			m_Settings.WaterRegPeriod = Convert.ToInt16(nudWaterRegPeriod.Value);
 			m_Settings.WaterRegP = Convert.ToInt16(nudWaterRegP.Value);
 			m_Settings.WaterRegD = Convert.ToInt16(nudWaterRegD.Value);
-			m_Settings.WaterOverheatTime = (decimal)nudWaterOverheatTime.Value;
-			m_Settings.WaterOverheatValue = (decimal)nudWaterOverheatValue.Value;
-			m_Settings.WaterMinPause = (decimal)nudWaterMinPause.Value;
+			m_Settings.WaterOverheatTime = nudWaterOverheatTime.Value;
+			m_Settings.WaterOverheatValue = nudWaterOverheatValue.Value;
+			m_Settings.WaterMinPause = nudWaterMinPause.Value;
 			m_Settings.HdoInfluence = cbHdoInfluence.SelectedIndex;
 
 			// Control Box
@@ -505,38 +505,38 @@ namespace TelnoZo.UsbDevices.SCMI
 					nudGoalTemp.Enabled = false;
 					// Minimum and Maximum are set before the value, so SetNUD works against the
 					// range of the new function.
-					nudGoalTemp.Minimum = (decimal)0;
-					nudGoalTemp.Maximum = (decimal)59.9;
-					Safely.SetNUD(nudGoalTemp, (decimal)0);
+					nudGoalTemp.Minimum = 0;
+					nudGoalTemp.Maximum = 59.9m;
+					Safely.SetNUD(nudGoalTemp, 0);
 					btEq.Enabled = false;
 					break;
                 case 1:   // otop.fix
 					nudGoalTemp.Enabled = true;
 					// A fixed heating goal is limited to 25.0..59.9. The cooling goal uses
 					// 10.0..25.0, and the reference-room goal uses 15.0..30.0.
-					nudGoalTemp.Minimum = (decimal)25.0;
-					nudGoalTemp.Maximum = (decimal)59.9;
+					nudGoalTemp.Minimum = 25.0m;
+					nudGoalTemp.Maximum = 59.9m;
 					if (m_Settings != null) Safely.SetNUD(nudGoalTemp, m_Settings.HeatFixGoal);
 					btEq.Enabled = false;
 					break;
 				case 4:	// chlaz.fix
 					nudGoalTemp.Enabled = true;
-					nudGoalTemp.Minimum = (decimal)10.0;
-					nudGoalTemp.Maximum = (decimal)25.0;
+					nudGoalTemp.Minimum = 10.0m;
+					nudGoalTemp.Maximum = 25.0m;
 					if (m_Settings != null) Safely.SetNUD(nudGoalTemp, m_Settings.CoolFixGoal);
 					btEq.Enabled = false;
 					break;
 				case 2:	// ekviterm
 					nudGoalTemp.Enabled = false;
-					nudGoalTemp.Minimum = (decimal)0;
-					nudGoalTemp.Maximum = (decimal)59.9;
-					Safely.SetNUD(nudGoalTemp, (decimal)0);
+					nudGoalTemp.Minimum = 0;
+					nudGoalTemp.Maximum = 59.9m;
+					Safely.SetNUD(nudGoalTemp, 0);
 					btEq.Enabled = true;
 					break;
 				case 3:	// ekviterm ref.m.
 					nudGoalTemp.Enabled = true;
-					nudGoalTemp.Minimum = (decimal)15.0;
-					nudGoalTemp.Maximum = (decimal)30.0;
+					nudGoalTemp.Minimum = 15.0m;
+					nudGoalTemp.Maximum = 30.0m;
 					if (m_Settings != null) Safely.SetNUD(nudGoalTemp, m_Settings.RefRoomGoal);
 					btEq.Enabled = true;
 					break;

@@ -60,7 +60,7 @@ namespace TelnoZo.UsbDevices.SCMI
 				{
 					// Byte order is second, minute, hour, day, month, year offset from 2000. For
 					// example 00 1E 0E 0F 06 17 gives 2023-06-15 14:30:00.
-					return new DateTime(m_Data[5] + (int)2000, m_Data[4], m_Data[3],
+					return new DateTime(m_Data[5] + 2000, m_Data[4], m_Data[3],
 						m_Data[2], m_Data[1], m_Data[0]);
 				}
 				catch { return new DateTime(2000, 1 , 1); }

@@ -270,7 +270,7 @@ namespace TelnoZo.UsbDevices.SCMI
         public ERegActivation AttRegisterActivation
         {
             get { return ((ERegActivation)m_RawSettings[59]); }
-            set { m_RawSettings[59] = (byte)(int)value; }
+            set { m_RawSettings[59] = (byte)value; }
         }
 
         /// <summary>
@@ -280,7 +280,7 @@ namespace TelnoZo.UsbDevices.SCMI
         public ERegActivation MSpRegisterActivation
         {
             get { return ((ERegActivation)m_RawSettings[60]); }
-            set { m_RawSettings[60] = (byte)(int)value; }
+            set { m_RawSettings[60] = (byte)value; }
         }
 
         /// <summary>
