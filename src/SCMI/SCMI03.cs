@@ -21,7 +21,7 @@ namespace TelnoZo.UsbDevices.SCMI
 		/// Constructor
 		/// </summary>
 		public SCMI03()
-			: base(21325, 12300, "SCMI-03 Bellavex driver")
+			: base(0x534D, 0x300C, "SCMI-03 Bellavex driver")
 		{
 			InitializeComponent();
 			// m_usb comes from the base class. CommHandler is created after InitializeComponent,
