@@ -42,7 +42,7 @@ namespace TelnoZo.UsbDevices.Common
         /// Enter accepts only when exactly 4 characters are typed; any other length leaves the
         /// dialog open. The OK button accepts any length.
         /// </summary>
-        private void pbPass_KeyPress(object sender, KeyPressEventArgs e)
+        private void tbPass_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == '\r')
             {
@@ -113,7 +113,7 @@ namespace TelnoZo.UsbDevices.Common
             resources.ApplyResources(this.tbPass, "tbPass");
             this.tbPass.Name = "tbPass";
             this.tbPass.UseSystemPasswordChar = true;
-            this.tbPass.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.pbPass_KeyPress);
+            this.tbPass.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbPass_KeyPress);
             // 
             // FLogin
             // 

@@ -68,10 +68,10 @@ namespace TelnoZo.UsbDevices.SCMI
         {
             get
             {
-                UInt16 minutes = BitConverter.ToUInt16(m_Data, 0);
+                UInt16 slot = BitConverter.ToUInt16(m_Data, 0);
                 // Valid slots are 1 to 1008, the last being day 7 at 23:50; 0 and the empty value
                 // 0xFFFF are rejected.
-                return minutes > 0 && BitConverter.ToUInt16(m_Data, 0) <= 1008;
+                return slot > 0 && slot <= 1008;
             }
         }
 

@@ -30,7 +30,7 @@ namespace TelnoZo.UsbDevices.SCMI
         private System.Windows.Forms.GroupBox gbOperation;
         private System.Windows.Forms.NumericUpDown nudPercentage10V;
         private System.Windows.Forms.Label lbPercentage10V;
-        private System.Windows.Forms.Label lbPercentage1V5;
+        private System.Windows.Forms.Label lbPercentage0V5;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.NumericUpDown nudPercentage0V5;
@@ -324,7 +324,7 @@ namespace TelnoZo.UsbDevices.SCMI
             this.nudPercentage0V5 = new System.Windows.Forms.NumericUpDown();
             this.nudPercentage10V = new System.Windows.Forms.NumericUpDown();
             this.lbPercentage10V = new System.Windows.Forms.Label();
-            this.lbPercentage1V5 = new System.Windows.Forms.Label();
+            this.lbPercentage0V5 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.btWriteSettings = new System.Windows.Forms.Button();
             this.btReadSettings = new System.Windows.Forms.Button();
@@ -562,7 +562,7 @@ namespace TelnoZo.UsbDevices.SCMI
             this.gbOperation.Controls.Add(this.nudPercentage0V5);
             this.gbOperation.Controls.Add(this.nudPercentage10V);
             this.gbOperation.Controls.Add(this.lbPercentage10V);
-            this.gbOperation.Controls.Add(this.lbPercentage1V5);
+            this.gbOperation.Controls.Add(this.lbPercentage0V5);
             this.gbOperation.Controls.Add(this.label1);
             resources.ApplyResources(this.gbOperation, "gbOperation");
             this.gbOperation.Name = "gbOperation";
@@ -600,10 +600,10 @@ namespace TelnoZo.UsbDevices.SCMI
             resources.ApplyResources(this.lbPercentage10V, "lbPercentage10V");
             this.lbPercentage10V.Name = "lbPercentage10V";
             // 
-            // lbPercentage1V5
+            // lbPercentage0V5
             // 
-            resources.ApplyResources(this.lbPercentage1V5, "lbPercentage1V5");
-            this.lbPercentage1V5.Name = "lbPercentage1V5";
+            resources.ApplyResources(this.lbPercentage0V5, "lbPercentage0V5");
+            this.lbPercentage0V5.Name = "lbPercentage0V5";
             // 
             // label1
             // 
