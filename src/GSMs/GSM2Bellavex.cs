@@ -105,8 +105,7 @@ namespace TelnoZo.UsbDevices.GSMs
 
         private void Phones_GetAndWrite()
         {
-            List<PhoneNumber> numbers = PhonesView.Numbers;
-            m_comm.WritePhones(numbers);
+            m_comm.WritePhones(PhonesView.Numbers);
             
             // Event
             OnStatusUpdate(this, new MessageEventArgs(Messages.PhonesWritten));
@@ -140,8 +139,7 @@ namespace TelnoZo.UsbDevices.GSMs
 
         private void Settings_GetAndWrite()
         {
-            G2SSettings settings = SettingsView;
-            m_comm.WriteSettings(settings);
+            m_comm.WriteSettings(SettingsView);
 
             // Event
             OnStatusUpdate(this, new MessageEventArgs(Messages.SettingsWritten));

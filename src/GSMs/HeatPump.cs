@@ -62,8 +62,7 @@ namespace TelnoZo.UsbDevices.GSMs
 
 		private void Phones_GetAndWrite()
 		{
-			List<PhoneNumber> numbers = PhonesView.Numbers;
-			m_comm.WritePhones(numbers);
+			m_comm.WritePhones(PhonesView.Numbers);
 			OnStatusUpdate(this, new MessageEventArgs(Messages.PhonesWritten));
 		}
 
