@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
-using System.Drawing.Design;
 using TelnoZo.UsbDevices.Common;
 
 namespace TelnoZo.UsbDevices.SCMI
 {
-  [TypeConverter(typeof(ERegType))]
   public partial class RegisterView : UserControl
   {
     /// <summary>
